@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TeluguNames.Views.Boys
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Boys39 : ContentPage
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TeluguNames.Views.Garals
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Garals17 : ContentPage
+    {
+        public Garals17()
+        {
+            // Builds the page from its XAML, which is compiled at build time.
+            InitializeComponent();
+        }
+    }
+}
