@@ -1,7 +1,6 @@
 using Plugin.Connectivity;
 using TeluguNames.Controls;
-using TeluguNames.Resources;
-using TeluguNames.ViewModels;
+using TeluguNames.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

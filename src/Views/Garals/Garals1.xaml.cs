@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 using TeluguNames;
 namespace TeluguNames.Views.Garals
 {
-    [XamlFilePath("Views\\Garals\\Garals1.xaml")]
     [XamlCompilation (XamlCompilationOptions.Compile)]
     public partial class Garals1 : ContentPage
     {

@@ -10,6 +10,7 @@ namespace TeluguNames.Views.Garals
         {
             // Builds the markup layout; named elements stay null until this runs.
             InitializeComponent();
+            NavigationPage.SetHasNavigationBar(this, false);
         }
     }
 }
