@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TeluguNames.Views.Boys
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Boys39 : ContentPage
     {
     }

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TeluguNames.Views.Garals
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Garals39 : ContentPage
     {
     }
